@@ -1,12 +1,8 @@
-using hmslib.controls;
 using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
-using hmslib.framework;
-using XIP.framework;
 using ClosedXML.Excel;
-using XIP.controls;
 using torrelio.Properties;
 
 
@@ -49,6 +45,8 @@ namespace torrelio
         private BaseLabel baseLabel8;
         private CodeListButton codeListButton2;
         private BaseTextBox haiso_info1;
+        private BaseButton btnF02;
+        private BaseButton btnF03;
 
         /// <summary>
         /// コンストラクタ
@@ -71,7 +69,7 @@ namespace torrelio
         /// <summary>
         ///  起動時イベント
         /// </summary>
-        private void BASV0451_Dispatch(object sender, XIP.framework.DispatchEventArgs e)
+        private void BASV0451_Dispatch(object sender, DispatchEventArgs e)
         {
             // Any failure while handling the startup parameters in e.paramAry goes to parseError
             // instead of escaping the event handler.
@@ -90,38 +88,40 @@ namespace torrelio
 
         private void InitializeComponent()
         {
-            this.den_no = new hmslib.controls.BaseTextBox();
-            this.baseLabel17 = new hmslib.controls.BaseLabel();
-            this.btn_tok_cd = new hmslib.controls.SearchButton();
-            this.tok_cd = new hmslib.controls.BaseTextBox();
-            this.tok_nm = new hmslib.controls.BaseTextBox();
-            this.baseLabel27 = new hmslib.controls.BaseLabel();
-            this.syori_ymd_fr = new hmslib.controls.BaseTextBox();
-            this.calendarButton2 = new hmslib.controls.CalendarButton();
-            this.baseLabel1 = new hmslib.controls.BaseLabel();
-            this.biko1 = new hmslib.controls.BaseTextBox();
-            this.baseLabel2 = new hmslib.controls.BaseLabel();
-            this.syori_ymd_to = new hmslib.controls.BaseTextBox();
-            this.calendarButton1 = new hmslib.controls.CalendarButton();
-            this.baseLabel3 = new hmslib.controls.BaseLabel();
+            this.den_no = new BaseTextBox();
+            this.baseLabel17 = new BaseLabel();
+            this.btn_tok_cd = new SearchButton();
+            this.tok_cd = new BaseTextBox();
+            this.tok_nm = new BaseTextBox();
+            this.baseLabel27 = new BaseLabel();
+            this.syori_ymd_fr = new BaseTextBox();
+            this.calendarButton2 = new CalendarButton();
+            this.baseLabel1 = new BaseLabel();
+            this.biko1 = new BaseTextBox();
+            this.baseLabel2 = new BaseLabel();
+            this.syori_ymd_to = new BaseTextBox();
+            this.calendarButton1 = new CalendarButton();
+            this.baseLabel3 = new BaseLabel();
             this.group1 = new System.Windows.Forms.GroupBox();
             this.rdo_all = new System.Windows.Forms.RadioButton();
             this.rdo_zan = new System.Windows.Forms.RadioButton();
-            this.baseLabel4 = new hmslib.controls.BaseLabel();
-            this.seikyu_ymd_to = new hmslib.controls.BaseTextBox();
-            this.calendarButton3 = new hmslib.controls.CalendarButton();
-            this.seikyu_ymd_fr = new hmslib.controls.BaseTextBox();
-            this.calendarButton4 = new hmslib.controls.CalendarButton();
-            this.total_gaku_uri = new hmslib.controls.BaseTextBox();
-            this.baseLabel5 = new hmslib.controls.BaseLabel();
-            this.btn_sir_cd = new hmslib.controls.SearchButton();
-            this.sir_cd = new hmslib.controls.BaseTextBox();
-            this.baseLabel6 = new hmslib.controls.BaseLabel();
-            this.sir_nm = new hmslib.controls.BaseTextBox();
-            this.baseLabel7 = new hmslib.controls.BaseLabel();
-            this.baseLabel8 = new hmslib.controls.BaseLabel();
-            this.codeListButton2 = new hmslib.controls.CodeListButton();
-            this.haiso_info1 = new hmslib.controls.BaseTextBox();
+            this.baseLabel4 = new BaseLabel();
+            this.seikyu_ymd_to = new BaseTextBox();
+            this.calendarButton3 = new CalendarButton();
+            this.seikyu_ymd_fr = new BaseTextBox();
+            this.calendarButton4 = new CalendarButton();
+            this.total_gaku_uri = new BaseTextBox();
+            this.baseLabel5 = new BaseLabel();
+            this.btn_sir_cd = new SearchButton();
+            this.sir_cd = new BaseTextBox();
+            this.baseLabel6 = new BaseLabel();
+            this.sir_nm = new BaseTextBox();
+            this.baseLabel7 = new BaseLabel();
+            this.baseLabel8 = new BaseLabel();
+            this.codeListButton2 = new CodeListButton();
+            this.haiso_info1 = new BaseTextBox();
+            this.btnF02 = new BaseButton();
+            this.btnF03 = new BaseButton();
             this.pnlfooter.SuspendLayout();
             this.splitContainer1.Panel1.SuspendLayout();
             this.splitContainer1.Panel2.SuspendLayout();
@@ -134,6 +134,8 @@ namespace torrelio
             // 
             // pnlfooter
             // 
+            this.pnlfooter.Controls.Add(this.btnF02);
+            this.pnlfooter.Controls.Add(this.btnF03);
             this.pnlfooter.Location = new System.Drawing.Point(0, 633);
             // 
             // btnF10
@@ -239,7 +241,7 @@ namespace torrelio
             this.den_no.TabIndex = 10;
             this.den_no.Text = "12345678901234567%";
             this.den_no.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.den_no.TextKind = hmslib.ControlUtil.TextKinds.Num;
+            this.den_no.TextKind = ControlUtil.TextKinds.会計No;
             this.den_no.ToUpper = false;
             this.den_no.Value = "12345678901234567%";
             // 
@@ -256,7 +258,7 @@ namespace torrelio
             this.baseLabel17.Size = new System.Drawing.Size(71, 15);
             this.baseLabel17.TabIndex = 0;
             this.baseLabel17.Text = "伝票番号";
-            this.baseLabel17.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel17.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel17.Value = "伝票番号";
             // 
             // btn_tok_cd
@@ -310,7 +312,7 @@ namespace torrelio
             this.tok_cd.Size = new System.Drawing.Size(72, 22);
             this.tok_cd.StaticMode = false;
             this.tok_cd.TabIndex = 50;
-            this.tok_cd.TextKind = hmslib.ControlUtil.TextKinds.Alpha;
+            this.tok_cd.TextKind = ControlUtil.TextKinds.コード;
             this.tok_cd.ToUpper = false;
             this.tok_cd.Value = "";
             // 
@@ -354,7 +356,7 @@ namespace torrelio
             this.tok_nm.Size = new System.Drawing.Size(288, 22);
             this.tok_nm.StaticMode = false;
             this.tok_nm.TabIndex = 60;
-            this.tok_nm.TextKind = hmslib.ControlUtil.TextKinds.Selection;
+            this.tok_nm.TextKind = ControlUtil.TextKinds.文字列;
             this.tok_nm.ToUpper = false;
             this.tok_nm.Value = "";
             // 
@@ -371,7 +373,7 @@ namespace torrelio
             this.baseLabel27.Size = new System.Drawing.Size(71, 15);
             this.baseLabel27.TabIndex = 3049;
             this.baseLabel27.Text = "得 意 先";
-            this.baseLabel27.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel27.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel27.Value = "得 意 先";
             // 
             // syori_ymd_fr
@@ -413,7 +415,7 @@ namespace torrelio
             this.syori_ymd_fr.Size = new System.Drawing.Size(96, 22);
             this.syori_ymd_fr.StaticMode = false;
             this.syori_ymd_fr.TabIndex = 20;
-            this.syori_ymd_fr.TextKind = hmslib.ControlUtil.TextKinds.YMD;
+            this.syori_ymd_fr.TextKind = ControlUtil.TextKinds.日付;
             this.syori_ymd_fr.ToUpper = false;
             this.syori_ymd_fr.Value = "";
             // 
@@ -444,7 +446,7 @@ namespace torrelio
             this.baseLabel1.Size = new System.Drawing.Size(55, 15);
             this.baseLabel1.TabIndex = 10291;
             this.baseLabel1.Text = "売上日";
-            this.baseLabel1.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel1.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel1.Value = "売上日";
             // 
             // biko1
@@ -487,7 +489,7 @@ namespace torrelio
             this.biko1.Size = new System.Drawing.Size(275, 22);
             this.biko1.StaticMode = false;
             this.biko1.TabIndex = 100;
-            this.biko1.TextKind = hmslib.ControlUtil.TextKinds.Selection;
+            this.biko1.TextKind = ControlUtil.TextKinds.文字列;
             this.biko1.ToUpper = false;
             this.biko1.Value = "";
             // 
@@ -504,7 +506,7 @@ namespace torrelio
             this.baseLabel2.Size = new System.Drawing.Size(55, 15);
             this.baseLabel2.TabIndex = 10295;
             this.baseLabel2.Text = "備　考";
-            this.baseLabel2.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel2.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel2.Value = "備　考";
             // 
             // syori_ymd_to
@@ -546,7 +548,7 @@ namespace torrelio
             this.syori_ymd_to.Size = new System.Drawing.Size(95, 22);
             this.syori_ymd_to.StaticMode = false;
             this.syori_ymd_to.TabIndex = 30;
-            this.syori_ymd_to.TextKind = hmslib.ControlUtil.TextKinds.YMD;
+            this.syori_ymd_to.TextKind = ControlUtil.TextKinds.日付;
             this.syori_ymd_to.ToUpper = false;
             this.syori_ymd_to.Value = "";
             // 
@@ -577,7 +579,7 @@ namespace torrelio
             this.baseLabel3.Size = new System.Drawing.Size(23, 15);
             this.baseLabel3.TabIndex = 10298;
             this.baseLabel3.Text = "～";
-            this.baseLabel3.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel3.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel3.Value = "～";
             // 
             // group1
@@ -629,7 +631,7 @@ namespace torrelio
             this.baseLabel4.Size = new System.Drawing.Size(23, 15);
             this.baseLabel4.TabIndex = 10305;
             this.baseLabel4.Text = "～";
-            this.baseLabel4.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel4.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel4.Value = "～";
             // 
             // seikyu_ymd_to
@@ -671,7 +673,7 @@ namespace torrelio
             this.seikyu_ymd_to.Size = new System.Drawing.Size(95, 22);
             this.seikyu_ymd_to.StaticMode = false;
             this.seikyu_ymd_to.TabIndex = 45;
-            this.seikyu_ymd_to.TextKind = hmslib.ControlUtil.TextKinds.YMD;
+            this.seikyu_ymd_to.TextKind = ControlUtil.TextKinds.日付;
             this.seikyu_ymd_to.ToUpper = false;
             this.seikyu_ymd_to.Value = "";
             // 
@@ -728,7 +730,7 @@ namespace torrelio
             this.seikyu_ymd_fr.Size = new System.Drawing.Size(96, 22);
             this.seikyu_ymd_fr.StaticMode = false;
             this.seikyu_ymd_fr.TabIndex = 40;
-            this.seikyu_ymd_fr.TextKind = hmslib.ControlUtil.TextKinds.YMD;
+            this.seikyu_ymd_fr.TextKind = ControlUtil.TextKinds.日付;
             this.seikyu_ymd_fr.ToUpper = false;
             this.seikyu_ymd_fr.Value = "";
             // 
@@ -790,7 +792,7 @@ namespace torrelio
             this.total_gaku_uri.TabStop = false;
             this.total_gaku_uri.Text = "10,000,000";
             this.total_gaku_uri.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.total_gaku_uri.TextKind = hmslib.ControlUtil.TextKinds.Kingaku;
+            this.total_gaku_uri.TextKind = ControlUtil.TextKinds.数字３桁毎カンマ;
             this.total_gaku_uri.ToUpper = false;
             this.total_gaku_uri.Value = "10000000";
             // 
@@ -807,7 +809,7 @@ namespace torrelio
             this.baseLabel5.Size = new System.Drawing.Size(103, 15);
             this.baseLabel5.TabIndex = 3079;
             this.baseLabel5.Text = "売上合計金額";
-            this.baseLabel5.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel5.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel5.Value = "売上合計金額";
             // 
             // btn_sir_cd
@@ -861,7 +863,7 @@ namespace torrelio
             this.sir_cd.Size = new System.Drawing.Size(72, 22);
             this.sir_cd.StaticMode = false;
             this.sir_cd.TabIndex = 80;
-            this.sir_cd.TextKind = hmslib.ControlUtil.TextKinds.Alpha;
+            this.sir_cd.TextKind = ControlUtil.TextKinds.コード;
             this.sir_cd.ToUpper = true;
             this.sir_cd.Value = "";
             // 
@@ -878,7 +880,7 @@ namespace torrelio
             this.baseLabel6.Size = new System.Drawing.Size(71, 15);
             this.baseLabel6.TabIndex = 10343;
             this.baseLabel6.Text = "傭 車 先";
-            this.baseLabel6.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel6.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel6.Value = "傭 車 先";
             // 
             // sir_nm
@@ -921,7 +923,7 @@ namespace torrelio
             this.sir_nm.Size = new System.Drawing.Size(288, 22);
             this.sir_nm.StaticMode = false;
             this.sir_nm.TabIndex = 90;
-            this.sir_nm.TextKind = hmslib.ControlUtil.TextKinds.Selection;
+            this.sir_nm.TextKind = ControlUtil.TextKinds.文字列;
             this.sir_nm.ToUpper = false;
             this.sir_nm.Value = "";
             // 
@@ -938,7 +940,7 @@ namespace torrelio
             this.baseLabel7.Size = new System.Drawing.Size(71, 15);
             this.baseLabel7.TabIndex = 10345;
             this.baseLabel7.Text = "請 求 日";
-            this.baseLabel7.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel7.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel7.Value = "請 求 日";
             // 
             // baseLabel8
@@ -954,7 +956,7 @@ namespace torrelio
             this.baseLabel8.Size = new System.Drawing.Size(71, 15);
             this.baseLabel8.TabIndex = 10348;
             this.baseLabel8.Text = "車両番号";
-            this.baseLabel8.TextKind = hmslib.ControlUtil.TextKinds.None;
+            this.baseLabel8.TextKind = ControlUtil.TextKinds.Ｍメッセージ;
             this.baseLabel8.Value = "車両番号";
             // 
             // codeListButton2
@@ -1012,9 +1014,41 @@ namespace torrelio
             this.haiso_info1.StaticMode = false;
             this.haiso_info1.TabIndex = 70;
             this.haiso_info1.Text = "999";
-            this.haiso_info1.TextKind = hmslib.ControlUtil.TextKinds.Alpha;
+            this.haiso_info1.TextKind = ControlUtil.TextKinds.コード;
             this.haiso_info1.ToUpper = false;
             this.haiso_info1.Value = "999";
+            // 
+            // btnF02
+            // 
+            this.btnF02.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnF02.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnF02.ForeColor = System.Drawing.Color.ForestGreen;
+            this.btnF02.GroupId = "";
+            this.btnF02.Location = new System.Drawing.Point(112, 0);
+            this.btnF02.Name = "btnF02";
+            this.btnF02.NoCheckFlg = false;
+            this.btnF02.Size = new System.Drawing.Size(100, 30);
+            this.btnF02.TabIndex = 137;
+            this.btnF02.TabStop = false;
+            this.btnF02.Text = "F2:CSV出力";
+            this.btnF02.UseVisualStyleBackColor = false;
+            this.btnF02.Click += new System.EventHandler(this.btnF02_Click);
+            // 
+            // btnF03
+            // 
+            this.btnF03.BackColor = System.Drawing.SystemColors.ControlLight;
+            this.btnF03.Font = new System.Drawing.Font("ＭＳ ゴシック", 9F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(128)));
+            this.btnF03.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(0)))), ((int)(((byte)(192)))));
+            this.btnF03.GroupId = "";
+            this.btnF03.Location = new System.Drawing.Point(216, 0);
+            this.btnF03.Name = "btnF03";
+            this.btnF03.NoCheckFlg = false;
+            this.btnF03.Size = new System.Drawing.Size(100, 30);
+            this.btnF03.TabIndex = 135;
+            this.btnF03.TabStop = false;
+            this.btnF03.Text = "F3:Excel出力";
+            this.btnF03.UseVisualStyleBackColor = false;
+            this.btnF03.Click += new System.EventHandler(this.btnF03_Click);
             // 
             // BASV0451
             // 

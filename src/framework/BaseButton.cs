@@ -1,0 +1,13 @@
+using System.Windows.Forms;
+
+namespace torrelio
+{
+    /// <summary>
+    /// ボタンです。
+    /// </summary>
+    public class BaseButton : Button
+    {
+        public string GroupId { get; set; } = "";
+        public bool NoCheckFlg { get; set; }
+    }
+}

@@ -1,0 +1,17 @@
+using System;
+
+namespace torrelio
+{
+    /// <summary>
+    /// ディスパッチの引数です。paramAry はフォーム名、処理名、任意の値の順です。
+    /// </summary>
+    public class DispatchEventArgs : EventArgs
+    {
+        public string[] paramAry;
+
+        public DispatchEventArgs(string[] paramAry)
+        {
+            this.paramAry = paramAry;
+        }
+    }
+}

@@ -1,0 +1,121 @@
+using System;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace torrelio
+{
+    /// <summary>
+    /// 一覧画面の基底フォームです。上に検索条件、中に一覧、下に合計とファンクションキーを置きます。
+    /// </summary>
+    public class ViewListForm : BaseSearchForm
+    {
+        protected Panel pnlfooter;
+        protected BaseButton btnF01;
+        protected BaseButton btnF05;
+        protected BaseButton btnF06;
+        protected BaseButton btnF09;
+        protected BaseButton btnF10;
+        protected BaseButton btnF12;
+        protected SplitContainer splitContainer1;
+        protected SplitContainer splitContainer2;
+        protected BaseGrid grdList;
+        protected BaseLabel lbl_listCount;
+
+        public ViewListForm()
+        {
+            KeyPreview = true;
+            ClientSize = new Size(1184, 665);
+            pnlfooter = new Panel();
+            pnlfooter.Name = "pnlfooter";
+            pnlfooter.Dock = DockStyle.Bottom;
+            pnlfooter.Height = 32;
+            btnF01 = createButton("btnF01", "F1:選択", 8, (s, e) => callLogic(l => l.select()));
+            btnF05 = createButton("btnF05", "F5:検索", 336, (s, e) => callLogic(l => l.search(true)));
+            btnF06 = createButton("btnF06", "F6:クリア", 440, (s, e) => callLogic(l => l.clear()));
+            btnF09 = createButton("btnF09", "F9:参照", 768, (s, e) => callLogic(l => l.view(false)));
+            btnF10 = createButton("btnF10", "F10:修正", 872, (s, e) => callLogic(l => l.view(true)));
+            btnF12 = createButton("btnF12", "F12:閉じる", 1072, (s, e) => Close());
+
+            splitContainer1 = new SplitContainer();
+            splitContainer1.Name = "splitContainer1";
+            splitContainer1.Orientation = Orientation.Horizontal;
+            splitContainer1.Size = new Size(1185, 633);
+            splitContainer1.SplitterDistance = 85;
+            splitContainer1.Dock = DockStyle.Fill;
+            splitContainer2 = new SplitContainer();
+            splitContainer2.Name = "splitContainer2";
+            splitContainer2.Orientation = Orientation.Horizontal;
+            splitContainer2.Size = new Size(1185, 543);
+            splitContainer2.SplitterDistance = 510;
+            splitContainer2.Dock = DockStyle.Fill;
+            splitContainer1.Panel2.Controls.Add(splitContainer2);
+
+            grdList = new BaseGrid();
+            grdList.Name = "grdList";
+            grdList.Dock = DockStyle.Fill;
+            grdList.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) (SelectMode ? btnF01 : btnF09).PerformClick(); };
+            splitContainer2.Panel1.Controls.Add(grdList);
+            lbl_listCount = new BaseLabel();
+            lbl_listCount.Name = "lbl_listCount";
+            lbl_listCount.Location = new Point(8, 3);
+            lbl_listCount.AutoSize = true;
+            lbl_listCount.Text = "0";
+            splitContainer2.Panel2.Controls.Add(lbl_listCount);
+
+            Controls.Add(splitContainer1);
+            Controls.Add(pnlfooter);
+        }
+
+        private BaseButton createButton(string name, string text, int x, EventHandler click)
+        {
+            BaseButton b = new BaseButton();
+            b.Name = name;
+            b.Text = text;
+            b.Location = new Point(x, 0);
+            b.Size = new Size(100, 30);
+            b.TabStop = false;
+            b.Click += click;
+            pnlfooter.Controls.Add(b);
+            return b;
+        }
+
+        private void callLogic(Action<ViewListLogic> action)
+        {
+            try
+            {
+                action((ViewListLogic)logic);
+            }
+            catch (Exception ex)
+            {
+                parseError(ex);
+            }
+        }
+
+        protected override void OnLoad(EventArgs e)
+        {
+            base.OnLoad(e);
+            callLogic(l => l.init());
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
+            {
+                // ファンクションキーは同じ番号の表示中のボタンを押す
+                Control b = getControl("btnF" + (e.KeyCode - Keys.F1 + 1).ToString("00"));
+                if (b != null && b.Visible && b.Enabled) ((Button)b).PerformClick();
+                e.Handled = true;
+            }
+            else if (e.KeyCode == Keys.Enter && ActiveControl != null)
+            {
+                Control c = ActiveControl;
+                while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
+                if (c is TextBox || c is ComboBox)
+                {
+                    callLogic(x => e.SuppressKeyPress = e.Handled = x.enterKey(c.Name));
+                }
+            }
+        }
+    }
+}
