@@ -693,7 +693,7 @@ namespace torrelio {
             this.group1.Controls.Add(this.rdo_all);
             this.group1.Controls.Add(this.rdo_zan);
             this.group1.Location = new System.Drawing.Point(1045, 55);
-            this.group1.Name = "group1";
+            this.group1.Name = "nk_cond_panel";
             this.group1.Size = new System.Drawing.Size(136, 48);
             this.group1.TabIndex = 80;
             this.group1.TabStop = false;

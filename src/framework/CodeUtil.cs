@@ -24,7 +24,7 @@ namespace torrelio
             param["code_kbn"] = kbn;
             param["code"] = code;
             ArrayList rows = DbUtil.selectList("SELECT \"" + column.Replace("\"", "\"\"") + "\" AS v FROM m_code WHERE code_kbn = @code_kbn AND code = @code", param);
-            return rows.Count == 0 ? "" : DbUtil.getDbString(((Hashtable)rows[0])["v"]);
+            return rows.Count == 0 ? "" : DbUtil.getDbStringNoTrim(((Hashtable)rows[0])["v"]);
         }
 
         /// <summary>
