@@ -54,8 +54,9 @@ namespace torrelio
         protected override void OnValidated(EventArgs e)
         {
             base.OnValidated(e);
-            // 入力後は表示形式に整える
+            // 入力後は表示形式に整え、コードなら名称を入れる
             Value = Value;
+            if (!string.IsNullOrEmpty(CodeKbn) && NameObject != null) NameObject.Text = CodeUtil.getName(CodeKbn, Value);
         }
     }
 }

@@ -40,7 +40,7 @@ namespace torrelio
             splitContainer1.Name = "splitContainer1";
             splitContainer1.Orientation = Orientation.Horizontal;
             splitContainer1.Size = new Size(1185, 633);
-            splitContainer1.SplitterDistance = 85;
+            splitContainer1.SplitterDistance = 105;
             splitContainer1.Dock = DockStyle.Fill;
             splitContainer2 = new SplitContainer();
             splitContainer2.Name = "splitContainer2";

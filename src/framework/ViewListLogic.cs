@@ -79,6 +79,7 @@ namespace torrelio
             grid.CellValueChanged += (s, e) => gridEvent(e.RowIndex, e.ColumnIndex, "edit");
 
             resetFields(thisForm);
+            setFieldVisible("btnF01", thisForm.SelectMode);
             if (presetValues != null)
             {
                 foreach (DictionaryEntry p in presetValues) setFieldString((string)p.Key, (string)p.Value);
