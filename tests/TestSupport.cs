@@ -71,12 +71,30 @@ namespace torrelio.Tests
                     messages.Add(f.Text);
                     f.Close();
                 }
-                else if (handlers.TryGetValue(f.Name, out handler))
+                else if (handlers.TryGetValue(f.Name != "" ? f.Name : f.GetType().Name, out handler))
                 {
-                    handlers.Remove(f.Name);
+                    handlers.Remove(f.Name != "" ? f.Name : f.GetType().Name);
                     handler(f);
                 }
             }
+        }
+
+        /// <summary>
+        /// 次に開く保存ダイアログに、path を入れて保存（path が null ならキャンセル）と答えるよう予約します。
+        /// </summary>
+        public static void saveAs(string path)
+        {
+            handlers["DialogForm"] = f =>
+            {
+                foreach (Control c in f.Controls)
+                {
+                    if (path != null && c.GetType() == typeof(ComboBox) && ((ComboBox)c).DropDownStyle == ComboBoxStyle.DropDown) c.Text = path;
+                }
+                foreach (Control c in f.Controls)
+                {
+                    if (c is Button && c.Text == (path == null ? "Cancel" : "Save")) ((Button)c).PerformClick();
+                }
+            };
         }
 
         /// <summary>
