@@ -74,7 +74,8 @@ namespace torrelio.Tests
                 else if (handlers.TryGetValue(f.Name != "" ? f.Name : f.GetType().Name, out handler))
                 {
                     handlers.Remove(f.Name != "" ? f.Name : f.GetType().Name);
-                    handler(f);
+                    // タイマーの外で実行し、その中で開くメッセージボックスにも次のタイマーで答える
+                    f.BeginInvoke((MethodInvoker)(() => handler(f)));
                 }
             }
         }

@@ -37,6 +37,42 @@ namespace torrelio
             if (Dispatch != null) Dispatch(this, new DispatchEventArgs(paramAry));
         }
 
+        public BaseForm()
+        {
+            KeyPreview = true;
+        }
+
+        protected override void OnKeyDown(KeyEventArgs e)
+        {
+            base.OnKeyDown(e);
+            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
+            {
+                // ファンクションキーは同じ番号の表示中のボタンを押す
+                Control b = getControl("btnF" + (e.KeyCode - Keys.F1 + 1).ToString("00"));
+                if (b != null && b.Visible && b.Enabled) ((Button)b).PerformClick();
+                e.Handled = true;
+            }
+        }
+
+        /// <summary>
+        /// 見出しと入力欄を1組置きます（コードで組む画面用）。
+        /// </summary>
+        protected BaseTextBox addField(Control parent, string name, string label, int x, int y, int width, ControlUtil.TextKinds kind)
+        {
+            BaseLabel l = new BaseLabel();
+            l.Text = label;
+            l.AutoSize = true;
+            l.Location = new System.Drawing.Point(x, y + 3);
+            BaseTextBox t = new BaseTextBox();
+            t.Name = name;
+            t.TextKind = kind;
+            t.Location = new System.Drawing.Point(x + 80, y);
+            t.Width = width;
+            parent.Controls.Add(l);
+            parent.Controls.Add(t);
+            return t;
+        }
+
         /// <summary>
         /// エラーを表示します。
         /// </summary>

@@ -20,7 +20,7 @@ namespace torrelio
         public BaseLogic(BaseForm _thisForm)
         {
             thisForm = _thisForm;
-            def = FormDef.load(_thisForm.GetType().Name);
+            def = FormDef.load(_thisForm.GetType());
         }
 
         #region 項目

@@ -1,5 +1,3 @@
-using System.Drawing;
-
 namespace torrelio
 {
     /// <summary>
@@ -11,22 +9,8 @@ namespace torrelio
         {
             Name = GetType().Name;
             Text = title;
-            addField(codeField, "コード", 8, 100);
-            addField(nameField, "名称", 220, 300);
-        }
-
-        private void addField(string name, string label, int x, int width)
-        {
-            BaseLabel l = new BaseLabel();
-            l.Text = label;
-            l.AutoSize = true;
-            l.Location = new Point(x, 10);
-            BaseTextBox t = new BaseTextBox();
-            t.Name = name;
-            t.Location = new Point(x + 60, 7);
-            t.Width = width;
-            splitContainer1.Panel1.Controls.Add(l);
-            splitContainer1.Panel1.Controls.Add(t);
+            addField(splitContainer1.Panel1, codeField, "コード", 8, 7, 100, ControlUtil.TextKinds.コード);
+            addField(splitContainer1.Panel1, nameField, "名称", 220, 7, 300, ControlUtil.TextKinds.文字列);
         }
     }
 }

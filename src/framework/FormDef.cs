@@ -20,23 +20,24 @@ namespace torrelio
         public ArrayList dispatches = new ArrayList();
 
         /// <summary>
-        /// 画面定義を読み込みます（定義ファイルがなければ空）。
+        /// 画面定義を読み込みます。基底の画面の定義も重ね、同じIDは派生側が優先です（定義ファイルがなければ空）。
         /// </summary>
-        public static FormDef load(string formName)
+        public static FormDef load(Type formType)
         {
-            FormDef def = (FormDef)cache[formName];
+            FormDef def = (FormDef)cache[formType];
             if (def != null) return def;
             def = new FormDef();
-            string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "def", formName + ".xml");
-            if (File.Exists(path))
+            for (Type t = formType; t != typeof(BaseForm); t = t.BaseType)
             {
+                string path = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "def", t.Name + ".xml");
+                if (!File.Exists(path)) continue;
                 XmlDocument doc = new XmlDocument();
                 doc.Load(path);
                 foreach (XmlElement e in doc.SelectNodes("//column")) def.columns.Add(e);
-                foreach (XmlElement e in doc.SelectNodes("//script")) def.scripts[e.GetAttribute("id")] = e.InnerText;
+                foreach (XmlElement e in doc.SelectNodes("//script")) if (!def.scripts.ContainsKey(e.GetAttribute("id"))) def.scripts[e.GetAttribute("id")] = e.InnerText;
                 foreach (XmlElement e in doc.SelectNodes("//dispatch")) def.dispatches.Add(e);
             }
-            cache[formName] = def;
+            cache[formType] = def;
             return def;
         }
 

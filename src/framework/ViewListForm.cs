@@ -23,7 +23,6 @@ namespace torrelio
 
         public ViewListForm()
         {
-            KeyPreview = true;
             ClientSize = new Size(1184, 665);
             pnlfooter = new Panel();
             pnlfooter.Name = "pnlfooter";
@@ -100,14 +99,7 @@ namespace torrelio
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
-            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
-            {
-                // ファンクションキーは同じ番号の表示中のボタンを押す
-                Control b = getControl("btnF" + (e.KeyCode - Keys.F1 + 1).ToString("00"));
-                if (b != null && b.Visible && b.Enabled) ((Button)b).PerformClick();
-                e.Handled = true;
-            }
-            else if (e.KeyCode == Keys.Enter && ActiveControl != null)
+            if (e.KeyCode == Keys.Enter && ActiveControl != null)
             {
                 Control c = ActiveControl;
                 while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
