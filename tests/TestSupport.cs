@@ -112,10 +112,10 @@ namespace torrelio.Tests
         /// <summary>
         /// 一覧の列の値を上から順に返します。
         /// </summary>
-        public static List<string> column(BaseForm form, string col)
+        public static List<string> column(BaseForm form, string col, string grid = "grdList")
         {
             List<string> values = new List<string>();
-            foreach (DataGridViewRow row in ((DataGridView)form.getControl("grdList")).Rows)
+            foreach (DataGridViewRow row in ((DataGridView)form.getControl(grid)).Rows)
             {
                 values.Add(DbUtil.getDbString(row.Cells[col].Value));
             }
