@@ -53,16 +53,10 @@ namespace torrelio
             if (!viewMode) return;
             // 参照のみ: 登録できず、入力もできない
             btnF01.Visible = false;
-            setReadOnly(this);
-        }
-
-        private void setReadOnly(Control parent)
-        {
-            foreach (Control c in parent.Controls)
+            foreach (Control c in getAllControls(this))
             {
                 if (c is TextBoxBase) ((TextBoxBase)c).ReadOnly = true;
                 else if (c is DataGridView) ((DataGridView)c).ReadOnly = true;
-                setReadOnly(c);
             }
         }
     }

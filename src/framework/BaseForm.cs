@@ -1,4 +1,5 @@
 using System;
+using System.Collections;
 using System.Windows.Forms;
 
 namespace torrelio
@@ -27,6 +28,20 @@ namespace torrelio
         {
             Control[] found = Controls.Find(name, true);
             return found.Length > 0 ? found[0] : null;
+        }
+
+        /// <summary>
+        /// 子孫のコントロールをすべて返します。
+        /// </summary>
+        public static ArrayList getAllControls(Control parent)
+        {
+            ArrayList list = new ArrayList();
+            foreach (Control c in parent.Controls)
+            {
+                list.Add(c);
+                list.AddRange(getAllControls(c));
+            }
+            return list;
         }
 
         /// <summary>

@@ -67,7 +67,7 @@ namespace torrelio
         /// </summary>
         public void setGroupVisible(string id, bool visible)
         {
-            foreach (Control c in getAllControls(thisForm))
+            foreach (Control c in BaseForm.getAllControls(thisForm))
             {
                 System.Reflection.PropertyInfo p = c.GetType().GetProperty("GroupId");
                 if (p != null && id.Equals(p.GetValue(c, null))) c.Visible = visible;
@@ -75,25 +75,11 @@ namespace torrelio
         }
 
         /// <summary>
-        /// 子孫のコントロールをすべて返します。
-        /// </summary>
-        protected static ArrayList getAllControls(Control parent)
-        {
-            ArrayList list = new ArrayList();
-            foreach (Control c in parent.Controls)
-            {
-                list.Add(c);
-                list.AddRange(getAllControls(c));
-            }
-            return list;
-        }
-
-        /// <summary>
         /// 入力項目の値をすべて、その名前でローカルセッションに写します。
         /// </summary>
         public void setInput()
         {
-            foreach (Control c in getAllControls(thisForm))
+            foreach (Control c in BaseForm.getAllControls(thisForm))
             {
                 if (c is BaseTextBox || c is BaseComboBox || c is CheckBox || c is RadioButton)
                 {
@@ -107,7 +93,7 @@ namespace torrelio
         /// </summary>
         protected void resetFields(Control parent)
         {
-            foreach (Control c in getAllControls(parent))
+            foreach (Control c in BaseForm.getAllControls(parent))
             {
                 if (c is BaseTextBox) ((BaseTextBox)c).Value = ((BaseTextBox)c).DefaultValue;
                 else if (c is BaseComboBox) ((BaseComboBox)c).Value = "";
