@@ -170,6 +170,9 @@ namespace torrelio.Tests
                 form.logic.setFieldString("hin_nm", "bolt m1");
                 Ui.press(form, "btnF05");
                 Assert.Equal(new List<string> { "Blue Bolt" }, Ui.column(form, "hin_nm"));
+                form.logic.setFieldString("hin_nm", "bolt %");
+                Ui.press(form, "btnF05");
+                Assert.Empty(Ui.column(form, "hin_nm"));
                 // exp-v0450 / csv-v0450 show F3 / F2; hsk1-v0450 the 補足 group and column
                 Assert.True(form.getControl("btnF02").Visible);
                 Assert.True(form.getControl("btnF03").Visible);
@@ -189,6 +192,50 @@ namespace torrelio.Tests
                 Assert.Equal("ロット", grid.Columns["hosoku3"].HeaderText);
                 Assert.Equal("客先注番", form.getControl("lbl_tok_hacyu_no").Text);
                 Assert.Equal("客先注番", grid.Columns["tok_hacyu_no"].HeaderText);
+            });
+        }
+
+        [Fact]
+        public void settings_that_take_room_from_the_product_name_together_open_and_list()
+        {
+            Ui.run(() =>
+            {
+                string[][] combinations = {
+                    new[] { "hsk2-v0450", "sir-v0450" },
+                    new[] { "sir-v0450", "uri-syuko", "prc-v0450", "uri-kobets", "iymd-v0450" },
+                    new[] { "uri-eig", "tcat-v0450", "uri-syuko", "hdca-v0450", "hcca-v0450", "uri-denkbn", "tkbn-v0450", "uri-kobets", "prc-v0450", "uri-yoto" } };
+                foreach (string[] settings in combinations)
+                {
+                    Db.reset();
+                    Db.sale(5101, "20261201", "T01", "ボルト", 1, 10);
+                    Db.exec("UPDATE t_uri SET eig_cd = '01'");
+                    foreach (string setting in settings) Db.code("99", setting, "1");
+                    BaseForm form = Ui.open("BASV0450");
+                    Assert.Empty(Ui.messages);
+                    Assert.True(new List<string> { "5101" }.SequenceEqual(Ui.column(form, "den_no")), string.Join(",", settings));
+                    form.Close();
+                }
+            });
+        }
+
+        [Fact]
+        public void a_code_box_shows_the_name_of_its_code_when_set_typed_or_cleared()
+        {
+            Ui.run(() =>
+            {
+                Db.reset();
+                Db.code("99", "uri-eig", "1");
+                Db.code("79", "01", "本社");
+                Db.code("79", "02", "支店");
+                Db.code("S1", "01", "伝票順", "den_no");
+                BaseForm form = Ui.open("BASV0450");
+                Assert.Equal("本社", form.getControl("eig_nm").Text);
+                Assert.Equal("伝票順", form.getControl("sort_nm").Text);
+                form.getControl("eig_cd").Text = "02";
+                Ui.press(form, "btnF05");
+                Assert.Equal("支店", form.getControl("eig_nm").Text);
+                Ui.press(form, "btnF06");
+                Assert.Equal("", form.getControl("eig_nm").Text);
             });
         }
 

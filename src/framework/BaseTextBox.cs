@@ -54,8 +54,14 @@ namespace torrelio
         protected override void OnValidated(EventArgs e)
         {
             base.OnValidated(e);
-            // 入力後は表示形式に整え、コードなら名称を入れる
+            // 入力後は表示形式に整える
             Value = Value;
+        }
+
+        protected override void OnTextChanged(EventArgs e)
+        {
+            base.OnTextChanged(e);
+            // コードが変わるたびに（入力、選択、画面からの設定、クリア）名称を入れる
             if (!string.IsNullOrEmpty(CodeKbn) && NameObject != null) NameObject.Text = CodeUtil.getName(CodeKbn, Value);
         }
     }
