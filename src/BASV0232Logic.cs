@@ -34,7 +34,10 @@ namespace torrelio
             List<string> kbns = new List<string>();
             List<string> amounts = new List<string>();
             decimal total = 0;
-            foreach (DataGridViewRow row in ((BaseGrid)thisForm.getControl("grdMeisai")).Rows)
+            BaseGrid grid = (BaseGrid)thisForm.getControl("grdMeisai");
+            // 入力中の金額も含める
+            grid.EndEdit();
+            foreach (DataGridViewRow row in grid.Rows)
             {
                 decimal amount;
                 if (!decimal.TryParse(DbUtil.getDbString(row.Cells["kingaku"].Value), out amount) || amount == 0) continue;

@@ -117,8 +117,13 @@ namespace torrelio.Tests
                     DataGridView lines = (DataGridView)entry.getControl("grdMeisai");
                     Assert.Equal(3, lines.Rows.Count);
                     lines.Rows[0].Cells["kingaku"].Value = "1000";
-                    lines.Rows[1].Cells["kingaku"].Value = "2960";
-                    Ui.press(entry, "btnF01");
+                    // the second amount is still being typed when F1 is pressed in the cell
+                    lines.Focus();
+                    lines.CurrentCell = lines.Rows[1].Cells["kingaku"];
+                    lines.BeginEdit(true);
+                    lines.EditingControl.Text = "2960";
+                    Ui.key(entry, Keys.F1);
+                    if (entry.Visible) Ui.press(entry, "btnF12");
                 };
                 Ui.press(form, "btnF08");
                 Assert.Equal("3960.00", value("SELECT kingaku AS v FROM t_nyukin WHERE uri_no = 9101"));
@@ -128,7 +133,7 @@ namespace torrelio.Tests
         }
 
         [Fact]
-        public void F8_with_no_line_does_nothing_and_F1_without_amount_or_date_saves_nothing()
+        public void F8_F9_with_no_selected_line_do_nothing_and_F1_without_amount_or_date_saves_nothing()
         {
             Ui.run(() =>
             {
@@ -143,11 +148,16 @@ namespace torrelio.Tests
                     Ui.messages.Clear();
                 }
 
+                // a line that is current but not selected (ctrl-click), then no line at all
+                bool opened = false;
+                Ui.handlers["BASV0230"] = f => { opened = true; f.Close(); };
+                Ui.handlers["BASV0210"] = f => { opened = true; f.Close(); };
+                ((DataGridView)form.getControl("grdList")).CurrentRow.Selected = false;
+                Ui.press(form, "btnF08");
+                Ui.press(form, "btnF09");
                 form.logic.setFieldString("den_no", "1");
                 Ui.press(form, "btnF05");
                 Ui.messages.Clear();
-                bool opened = false;
-                Ui.handlers["BASV0230"] = f => { opened = true; f.Close(); };
                 Ui.press(form, "btnF08");
                 Assert.False(opened);
                 Assert.Empty(Ui.messages);

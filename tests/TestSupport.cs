@@ -123,12 +123,22 @@ namespace torrelio.Tests
         }
 
         /// <summary>
-        /// 画面でキーを押します。
+        /// 画面のフォーカスのあるコントロールにキー（WM_KEYDOWN）を送ります。メッセージループと同じく
+        /// PreProcessControlMessage（ProcessCmdKey など）に渡し、そこで処理されなければコントロールに届けます。
         /// </summary>
         public static void key(BaseForm form, Keys key)
         {
-            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(form, new object[] { new KeyEventArgs(key) });
+            Control target = form;
+            foreach (Control c in BaseForm.getAllControls(form))
+            {
+                if (c.Focused) target = c;
+            }
+            Message m = Message.Create(target.Handle, 0x100, (IntPtr)key, IntPtr.Zero);
+            if (target.PreProcessControlMessage(ref m) != PreProcessControlState.MessageProcessed)
+            {
+                object[] args = new object[] { m };
+                typeof(Control).GetMethod("WndProc", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(target, args);
+            }
         }
 
         /// <summary>

@@ -57,16 +57,16 @@ namespace torrelio
             KeyPreview = true;
         }
 
-        protected override void OnKeyDown(KeyEventArgs e)
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            base.OnKeyDown(e);
-            if (e.KeyCode >= Keys.F1 && e.KeyCode <= Keys.F12)
+            if (keyData >= Keys.F1 && keyData <= Keys.F12)
             {
-                // ファンクションキーは同じ番号の表示中のボタンを押す
-                Control b = getControl("btnF" + (e.KeyCode - Keys.F1 + 1).ToString("00"));
+                // ファンクションキーは、どのコントロール（編集中のセルも）からでも同じ番号の表示中のボタンを押す
+                Control b = getControl("btnF" + (keyData - Keys.F1 + 1).ToString("00"));
                 if (b != null && b.Visible && b.Enabled) ((Button)b).PerformClick();
-                e.Handled = true;
+                return true;
             }
+            return base.ProcessCmdKey(ref msg, keyData);
         }
 
         /// <summary>

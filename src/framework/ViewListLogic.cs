@@ -98,6 +98,8 @@ namespace torrelio
             string action = def.getAction(grid.Columns[colIndex].Name, evt);
             if (action == null) return;
             grid.CurrentCell = grid.Rows[rowIndex].Cells[colIndex];
+            // 編集、押下した行を選択行にする
+            grid.Rows[rowIndex].Selected = true;
             try
             {
                 thisForm.raiseDispatch(thisForm.Name, action);
@@ -272,7 +274,7 @@ namespace torrelio
         public string getListFieldSelectedValue(string gridId, string[] cols)
         {
             DataGridViewRow row = getGrid(gridId).CurrentRow;
-            if (row == null) return "";
+            if (row == null || !row.Selected) return "";
             List<string> values = new List<string>();
             foreach (string col in cols) values.Add(DbUtil.getDbStringNoTrim(row.Cells[col].Value));
             return string.Join("/", values);
