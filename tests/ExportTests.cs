@@ -22,7 +22,7 @@ namespace torrelio.Tests
         {
             Db.reset();
             Db.exec("INSERT INTO m_tokui (tok_cd, tok_nm) VALUES ('T01', '山田商店')");
-            Db.exec("INSERT INTO m_hin (hin_cd, hin_nm, brand_cd, brand_nm) VALUES ('H01', 'ボルト', 'B9', 'トラスコ')");
+            Db.exec("INSERT INTO m_hin (hin_cd, hin_nm, brand_cd, brand_nm) VALUES ('H01', 'ボルト', 'B9', 'ミナモト工具')");
             Db.exec("INSERT INTO t_uri (den_no, syori_ymd, nonyu_ymd, tok_cd, jucyu_no, tok_hacyu_no, nonyu_nm, nonyu_addr1, zei_gaku) VALUES (8001, '20261201', '20261205', 'T01', 77, 'PO-1', '本社', '東京都港区', 370)");
             Db.exec("INSERT INTO t_uri_meisai (den_no, row_no, hin_cd, hin_nm, suryo, tanka, kingaku, genka_gaku) VALUES (8001, 1, 'H01', 'ボルト', 3, 1200, 3600, 2000), (8001, 2, NULL, 'ナット, 大', 2, 50, 100, 60)");
         }
@@ -118,7 +118,7 @@ namespace torrelio.Tests
                     Assert.StartsWith("伝票№,売上日,担当者コード,", lines[0]);
                     Assert.Equal(44, lines[0].Split(',').Length);
                     Assert.StartsWith("\"8001\",\"20261201\",", lines[1]);
-                    foreach (string value in new[] { "\"山田商店\"", "\"4070.00\"", "\"本社\"", "\"東京都港区\"", "\"H01\"", "\"トラスコ\"", "\"3600.00\"" })
+                    foreach (string value in new[] { "\"山田商店\"", "\"4070.00\"", "\"本社\"", "\"東京都港区\"", "\"H01\"", "\"ミナモト工具\"", "\"3600.00\"" })
                     {
                         Assert.Contains(value, lines[1]);
                     }

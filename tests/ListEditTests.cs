@@ -56,7 +56,7 @@ namespace torrelio.Tests
                 Db.reset();
                 Db.code("99", "uri-unsobi", "1");
                 Db.code("99", "uri-syukno", "1");
-                Db.code("49", "3", "佐川");
+                Db.code("49", "3", "青空便");
                 Db.sale(9001, "20261201", "T01", "ボルト", 3, 100);
                 BaseForm form = Ui.open("BASV0450");
                 DataGridView g = grid(form);
@@ -67,7 +67,7 @@ namespace torrelio.Tests
                 Application.DoEvents();
                 Assert.Equal("3", line("unsobin"));
                 Assert.Equal("SN-77", line("syukka_no"));
-                Assert.Equal("佐川", DbUtil.getDbString(grid(form).Rows[0].Cells["unsobin_nm"].Value));
+                Assert.Equal("青空便", DbUtil.getDbString(grid(form).Rows[0].Cells["unsobin_nm"].Value));
             });
         }
 
