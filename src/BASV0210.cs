@@ -9,6 +9,9 @@ namespace torrelio
     /// </summary>
     public class BASV0210 : BaseEntryForm
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV0210()
         {
             this.Name = GetType().Name;

@@ -8,6 +8,9 @@ namespace torrelio
     /// </summary>
     public class BASV0210Logic : BaseLogic
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV0210Logic(BaseEntryForm _thisForm) : base(_thisForm)
         {
         }

@@ -12,6 +12,9 @@ namespace torrelio
         /// <summary>入力欄を置くパネル</summary>
         protected Panel pnlInput;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV0230()
         {
             this.Name = GetType().Name;

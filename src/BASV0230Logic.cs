@@ -10,6 +10,9 @@ namespace torrelio
         /// <summary>入金の項目</summary>
         protected static readonly string[] fields = { "nyukin_no", "nyukin_ymd", "uri_no", "tok_cd", "tok_nm", "kingaku", "biko" };
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV0230Logic(BaseEntryForm _thisForm) : base(_thisForm)
         {
         }

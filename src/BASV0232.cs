@@ -8,6 +8,9 @@ namespace torrelio
     /// </summary>
     public class BASV0232 : BASV0230
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV0232()
         {
             this.ClientSize = new Size(640, 420);

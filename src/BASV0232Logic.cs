@@ -9,6 +9,9 @@ namespace torrelio
     /// </summary>
     public class BASV0232Logic : BASV0230Logic
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV0232Logic(BaseEntryForm _thisForm) : base(_thisForm)
         {
         }

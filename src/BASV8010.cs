@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class BASV8010 : CodeSearchForm
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV8010() : base("hin_cd", "hin_nm", "品番検索")
         {
             this.logic = new BASV8010Logic(this);

@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class BASV8010Logic : ViewListLogic
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV8010Logic(BaseSearchForm _thisForm) : base(_thisForm)
         {
         }

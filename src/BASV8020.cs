@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class BASV8020 : CodeSearchForm
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV8020() : base("tok_cd", "tok_nm", "得意先検索")
         {
             this.logic = new BASV8020Logic(this);

@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class BASV8020Logic : ViewListLogic
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV8020Logic(BaseSearchForm _thisForm) : base(_thisForm)
         {
         }

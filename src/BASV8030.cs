@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class BASV8030 : CodeSearchForm
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV8030() : base("sir_cd", "sir_nm", "仕入先検索")
         {
             this.logic = new BASV8030Logic(this);

@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class BASV8030Logic : ViewListLogic
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BASV8030Logic(BaseSearchForm _thisForm) : base(_thisForm)
         {
         }

@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
-using System.Linq;
 using ClosedXML.Excel;
 using Xunit;
 
@@ -30,7 +29,7 @@ namespace torrelio.Tests
         [Fact]
         public void F3_writes_the_fixed_sheet_for_the_current_conditions()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 sales();
                 Db.code("99", "exp-v0450", "1");
@@ -78,7 +77,7 @@ namespace torrelio.Tests
         [Fact]
         public void F3_with_setting_2_writes_the_visible_grid()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 sales();
                 Db.code("99", "exp-v0450", "2");
@@ -89,7 +88,8 @@ namespace torrelio.Tests
                 using (XLWorkbook book = new XLWorkbook(path))
                 {
                     IXLWorksheet sheet = book.Worksheet(1);
-                    List<string> headers = sheet.Row(1).CellsUsed().Select(c => c.GetString()).ToList();
+                    List<string> headers = new List<string>();
+                    foreach (IXLCell c in sheet.Row(1).CellsUsed()) headers.Add(c.GetString());
                     Assert.Equal(new List<string> { "伝票No", "行", "売上日", "受注No", "得意先名", "品名", "数量", "単価", "金額", "原価", "粗利", "入金予定", "明細備考" }, headers);
                     Assert.Equal("8001", sheet.Cell(2, 1).GetString());
                     Assert.Equal("ナット, 大", sheet.Cell(3, 6).GetString());
@@ -103,7 +103,7 @@ namespace torrelio.Tests
         [Fact]
         public void F2_writes_the_44_csv_columns_for_the_current_conditions()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 sales();
                 Db.code("99", "csv-v0450", "1");

@@ -24,7 +24,7 @@ namespace torrelio.Tests
         [Fact]
         public void a_new_unit_price_is_saved_with_the_rounded_amount_and_an_unchanged_one_writes_nothing()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.code("99", "utnk-v0450", "1");
@@ -51,7 +51,7 @@ namespace torrelio.Tests
         [Fact]
         public void a_new_carrier_or_shipment_number_is_saved_and_the_list_reloads()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.code("99", "uri-unsobi", "1");
@@ -74,7 +74,7 @@ namespace torrelio.Tests
         [Fact]
         public void processing_mode_shows_the_flag_button_which_toggles_the_flag_and_grays_the_row()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.sale(9001, "20261201", "T01", "ボルト", 3, 100);

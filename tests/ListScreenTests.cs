@@ -12,7 +12,7 @@ namespace torrelio.Tests
         [Fact]
         public void BASV0450_opens_and_lists_every_sales_line_with_count_and_totals()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.exec("INSERT INTO m_tokui (tok_cd, tok_nm) VALUES ('T01', '山田商店')");
@@ -37,7 +37,7 @@ namespace torrelio.Tests
         [Fact]
         public void BASV0450_with_no_sales_shows_an_empty_list_and_count_0()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 BaseForm form = Ui.open("BASV0450");
@@ -50,7 +50,7 @@ namespace torrelio.Tests
         [Fact]
         public void BASV0451_opens_and_its_initCustom_search_lists_the_slips()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.sale(2001, "20261201", "T01", "運賃", 1, 8000);
@@ -65,12 +65,12 @@ namespace torrelio.Tests
         [Fact]
         public void F12_closes_the_screen_and_ends_the_program()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 BaseForm form = (BaseForm)AssemblyUtil.createInstance("BASV0450");
                 System.Windows.Forms.Timer press = new System.Windows.Forms.Timer { Interval = 500 };
-                press.Tick += (s, e) => { press.Stop(); Ui.key(form, Keys.F12); };
+                press.Tick += delegate(object s, System.EventArgs e) { press.Stop(); Ui.key(form, Keys.F12); };
                 press.Start();
                 Application.Run(form);
                 Assert.True(form.IsDisposed);

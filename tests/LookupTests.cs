@@ -25,7 +25,7 @@ namespace torrelio.Tests
         /// </summary>
         private static void chooseWhenOpened(string searchForm, string code, List<string> rows)
         {
-            Ui.handlers[searchForm] = f =>
+            Ui.handlers[searchForm] = delegate(Form f)
             {
                 BaseForm s = (BaseForm)f;
                 DataGridView grid = (DataGridView)s.getControl("grdList");
@@ -41,7 +41,7 @@ namespace torrelio.Tests
         [Fact]
         public void search_buttons_open_the_search_screen_and_the_chosen_row_fills_code_and_name()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 masters();
                 Db.code("99", "sir-v0450", "1");
@@ -72,7 +72,7 @@ namespace torrelio.Tests
         [Fact]
         public void Enter_in_a_name_opens_the_search_screen_with_the_typed_name_searched()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 masters();
                 BaseForm form = Ui.open("BASV0450");
@@ -92,7 +92,7 @@ namespace torrelio.Tests
         [Fact]
         public void a_search_with_no_match_lists_nothing_and_F12_returns_nothing()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 masters();
                 BaseForm form = Ui.open("BASV0451");
@@ -110,14 +110,14 @@ namespace torrelio.Tests
         [Fact]
         public void code_list_and_calendar_fill_their_boxes_and_a_typed_code_fills_its_name()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.code("99", "tcat-v0450", "1");
                 Db.code("35", "A1", "一般");
                 Db.code("35", "B1", "特約店");
                 BaseForm form = Ui.open("BASV0450");
-                Ui.handlers["CodeList"] = f =>
+                Ui.handlers["CodeList"] = delegate(Form f)
                 {
                     ListBox list = (ListBox)f.Controls.Find("list", true)[0];
                     list.SelectedIndex = 1;
@@ -136,7 +136,7 @@ namespace torrelio.Tests
                     Assert.Equal(c[1], form.logic.getFieldString("tok_cat_nm"));
                 }
 
-                Ui.handlers["Calendar"] = f =>
+                Ui.handlers["Calendar"] = delegate(Form f)
                 {
                     MonthCalendar calendar = (MonthCalendar)f.Controls.Find("calendar", true)[0];
                     System.DateTime day = new System.DateTime(2026, 12, 5);

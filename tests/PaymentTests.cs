@@ -40,7 +40,7 @@ namespace torrelio.Tests
         /// </summary>
         private static void enterWhenOpened(string screen, Dictionary<string, string> fields, Dictionary<string, string> values)
         {
-            Ui.handlers[screen] = f =>
+            Ui.handlers[screen] = delegate(Form f)
             {
                 BaseForm entry = (BaseForm)f;
                 foreach (string name in new[] { "nyukin_no", "nyukin_ymd", "uri_no", "tok_cd", "tok_nm", "kingaku" }) fields[name] = entry.logic.getFieldString(name);
@@ -53,7 +53,7 @@ namespace torrelio.Tests
         [Fact]
         public void F8_opens_payment_entry_for_the_sale_and_F1_saves_it_as_paid()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 BaseForm form = listWithSales();
                 select(form, "9101");
@@ -78,7 +78,7 @@ namespace torrelio.Tests
         [Fact]
         public void F8_on_a_paid_sale_opens_its_payment_and_saves_the_change()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 BaseForm form = listWithSales();
                 Db.exec("INSERT INTO t_nyukin (nyukin_no, nyukin_ymd, uri_no, tok_cd, kingaku) VALUES (5, '20261210', 9102, 'T01', 500)");
@@ -103,7 +103,7 @@ namespace torrelio.Tests
         [Fact]
         public void with_nyukin_m_F8_opens_the_split_entry_and_saves_two_lines()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 BaseForm form = listWithSales();
                 Db.code("99", "nyukin-m", "1");
@@ -111,7 +111,7 @@ namespace torrelio.Tests
                 Db.code("NK", "02", "振込");
                 Db.code("NK", "03", "手形");
                 select(form, "9101");
-                Ui.handlers["BASV0232"] = f =>
+                Ui.handlers["BASV0232"] = delegate(Form f)
                 {
                     BaseForm entry = (BaseForm)f;
                     DataGridView lines = (DataGridView)entry.getControl("grdMeisai");
@@ -135,7 +135,7 @@ namespace torrelio.Tests
         [Fact]
         public void F8_F9_with_no_selected_line_do_nothing_and_F1_without_amount_or_date_saves_nothing()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 BaseForm form = listWithSales();
                 select(form, "9101");
@@ -150,8 +150,8 @@ namespace torrelio.Tests
 
                 // a line that is current but not selected (ctrl-click), then no line at all
                 bool opened = false;
-                Ui.handlers["BASV0230"] = f => { opened = true; f.Close(); };
-                Ui.handlers["BASV0210"] = f => { opened = true; f.Close(); };
+                Ui.handlers["BASV0230"] = delegate(Form f) { opened = true; f.Close(); };
+                Ui.handlers["BASV0210"] = delegate(Form f) { opened = true; f.Close(); };
                 ((DataGridView)form.getControl("grdList")).CurrentRow.Selected = false;
                 Ui.press(form, "btnF08");
                 Ui.press(form, "btnF09");

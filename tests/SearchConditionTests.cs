@@ -52,7 +52,7 @@ namespace torrelio.Tests
         [Fact]
         public void BASV0450_F5_narrows_by_every_condition_and_F6_resets_them()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 twoSales();
                 BaseForm form = Ui.open("BASV0450");
@@ -83,7 +83,7 @@ namespace torrelio.Tests
         [Fact]
         public void BASV0451_F5_narrows_by_every_condition()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 twoSales();
                 BaseForm form = Ui.open("BASV0451");
@@ -98,7 +98,7 @@ namespace torrelio.Tests
         [Fact]
         public void unpaid_lists_only_lines_whose_payments_do_not_cover_the_slip_and_all_lists_them_gray()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.sale(4001, "20261201", "T01", "ボルト", 2, 1000);
@@ -120,7 +120,7 @@ namespace torrelio.Tests
         [Fact]
         public void settings_with_no_row_are_off()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 BaseForm form = Ui.open("BASV0450");
@@ -140,7 +140,7 @@ namespace torrelio.Tests
         [Fact]
         public void settings_switch_groups_columns_order_and_titles()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.exec("INSERT INTO t_uri (den_no, syori_ymd, tok_cd, eig_cd) VALUES (5001, '20261201', 'T01', '01'), (5002, '20261202', 'T01', '01'), (5003, '20261203', 'T01', '02')");
@@ -198,7 +198,7 @@ namespace torrelio.Tests
         [Fact]
         public void settings_that_take_room_from_the_product_name_together_open_and_list()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 string[][] combinations = {
                     new[] { "hsk2-v0450", "sir-v0450" },
@@ -221,7 +221,7 @@ namespace torrelio.Tests
         [Fact]
         public void a_code_box_shows_the_name_of_its_code_when_set_typed_or_cleared()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.code("99", "uri-eig", "1");
@@ -242,7 +242,7 @@ namespace torrelio.Tests
         [Fact]
         public void forced_shipment_authority_hides_F8_F9_F10_and_the_amounts()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.exec("INSERT INTO m_auth VALUES ('admin', 'SYUKO.LMT')");
@@ -260,7 +260,7 @@ namespace torrelio.Tests
         [Fact]
         public void unit_price_update_mode_colours_the_price_column_yellow()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 Db.code("99", "utnk-v0450", "1");

@@ -22,7 +22,7 @@ namespace torrelio.Tests
         /// </summary>
         private static void inspectWhenOpened(Dictionary<string, string> seen, string newBiko)
         {
-            Ui.handlers["BASV0210"] = f =>
+            Ui.handlers["BASV0210"] = delegate(Form f)
             {
                 BaseForm s = (BaseForm)f;
                 seen["den_no"] = s.logic.getFieldString("den_no");
@@ -44,7 +44,7 @@ namespace torrelio.Tests
         [Fact]
         public void F9_opens_the_slip_with_all_its_lines_read_only_and_F12_returns()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 slip();
                 BaseForm form = Ui.open("BASV0450");
@@ -64,7 +64,7 @@ namespace torrelio.Tests
         [Fact]
         public void F10_saves_a_changed_remark_and_the_reloaded_list_shows_it()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 slip();
                 Db.code("99", "vbk1-v0450", "1");
@@ -80,7 +80,7 @@ namespace torrelio.Tests
         [Fact]
         public void BASV0451_F9_opens_the_same_slip_screen()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 slip();
                 BaseForm form = Ui.open("BASV0451");
@@ -95,11 +95,11 @@ namespace torrelio.Tests
         [Fact]
         public void F9_with_no_row_or_with_seisan_grp_does_nothing()
         {
-            Ui.run(() =>
+            Ui.run(delegate()
             {
                 Db.reset();
                 bool opened = false;
-                Ui.handlers["BASV0210"] = f => { opened = true; f.Close(); };
+                Ui.handlers["BASV0210"] = delegate(Form f) { opened = true; f.Close(); };
                 BaseForm form = Ui.open("BASV0450");
                 Ui.key(form, Keys.F9);
                 Assert.False(opened);

@@ -25,11 +25,11 @@ namespace torrelio.Tests
             Exception error = null;
             using (ManualResetEvent done = new ManualResetEvent(false))
             {
-                work.Add(() =>
+                work.Add(delegate()
                 {
                     System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer();
                     timer.Interval = 100;
-                    timer.Tick += (s, e) => answer();
+                    timer.Tick += delegate(object s, EventArgs e) { answer(); };
                     timer.Start();
                     try { body(); }
                     catch (Exception ex) { error = ex; }
@@ -53,7 +53,7 @@ namespace torrelio.Tests
         private static BlockingCollection<Action> startUiThread()
         {
             BlockingCollection<Action> queue = new BlockingCollection<Action>();
-            Thread t = new Thread(() => { foreach (Action a in queue.GetConsumingEnumerable()) a(); });
+            Thread t = new Thread(delegate() { foreach (Action a in queue.GetConsumingEnumerable()) a(); });
             t.SetApartmentState(ApartmentState.STA);
             t.IsBackground = true;
             t.Start();
@@ -75,7 +75,7 @@ namespace torrelio.Tests
                 {
                     handlers.Remove(f.Name != "" ? f.Name : f.GetType().Name);
                     // タイマーの外で実行し、その中で開くメッセージボックスにも次のタイマーで答える
-                    f.BeginInvoke((MethodInvoker)(() => handler(f)));
+                    f.BeginInvoke((MethodInvoker)delegate() { handler(f); });
                 }
             }
         }
@@ -85,7 +85,7 @@ namespace torrelio.Tests
         /// </summary>
         public static void saveAs(string path)
         {
-            handlers["DialogForm"] = f =>
+            handlers["DialogForm"] = delegate(Form f)
             {
                 foreach (Control c in f.Controls)
                 {

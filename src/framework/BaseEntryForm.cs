@@ -24,6 +24,9 @@ namespace torrelio
         protected BaseButton btnF01;
         protected BaseButton btnF12;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BaseEntryForm()
         {
             pnlfooter = new Panel();
@@ -40,10 +43,15 @@ namespace torrelio
             btnF12.Text = "F12:閉じる";
             btnF12.Size = new Size(100, 30);
             btnF12.Anchor = AnchorStyles.Top | AnchorStyles.Right;
-            btnF12.Click += (s, e) => Close();
+            btnF12.Click += new EventHandler(btnF12_Click);
             pnlfooter.Controls.Add(btnF01);
             pnlfooter.Controls.Add(btnF12);
             Controls.Add(pnlfooter);
+        }
+
+        private void btnF12_Click(object sender, EventArgs e)
+        {
+            Close();
         }
 
         protected override void OnLoad(EventArgs e)

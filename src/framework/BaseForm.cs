@@ -52,6 +52,9 @@ namespace torrelio
             if (Dispatch != null) Dispatch(this, new DispatchEventArgs(paramAry));
         }
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BaseForm()
         {
             KeyPreview = true;

@@ -9,6 +9,9 @@ namespace torrelio
     /// </summary>
     public class BaseGrid : DataGridView
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BaseGrid()
         {
             AllowUserToAddRows = false;

@@ -17,6 +17,9 @@ namespace torrelio
         /// <summary>ローカルセッション</summary>
         protected Hashtable session = new Hashtable();
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public BaseLogic(BaseForm _thisForm)
         {
             thisForm = _thisForm;
@@ -155,7 +158,7 @@ namespace torrelio
         {
             string sql = (string)def.scripts[id];
             if (sql == null) throw new Exception("スクリプト " + id + " が画面定義にありません。");
-            return Regex.Replace(sql, @"\{(\w+)\}", m => getSessionString(m.Groups[1].Value));
+            return Regex.Replace(sql, @"\{(\w+)\}", delegate(Match m) { return getSessionString(m.Groups[1].Value); });
         }
 
         /// <summary>

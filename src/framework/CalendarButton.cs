@@ -26,7 +26,7 @@ namespace torrelio
             calendar.MaxSelectionCount = 1;
             DateTime current;
             if (DateTime.TryParseExact(LinkControl.Value, "yyyyMMdd", null, System.Globalization.DateTimeStyles.None, out current)) calendar.SetDate(current);
-            calendar.DateSelected += (s, a) => { LinkControl.Value = a.Start.ToString("yyyyMMdd"); popup.DialogResult = DialogResult.OK; };
+            calendar.DateSelected += delegate(object s, DateRangeEventArgs a) { LinkControl.Value = a.Start.ToString("yyyyMMdd"); popup.DialogResult = DialogResult.OK; };
             popup.Controls.Add(calendar);
             popup.ClientSize = new Size(calendar.Width, calendar.Height);
             popup.ShowDialog(FindForm());

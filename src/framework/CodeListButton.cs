@@ -29,7 +29,7 @@ namespace torrelio
             list.Dock = DockStyle.Fill;
             ArrayList rows = CodeUtil.getList(LinkObject.CodeKbn);
             foreach (string[] row in rows) list.Items.Add(row[0] + " " + row[1]);
-            EventHandler choose = (s, a) =>
+            EventHandler choose = delegate(object s, EventArgs a)
             {
                 if (list.SelectedIndex < 0) return;
                 string[] row = (string[])rows[list.SelectedIndex];
@@ -38,7 +38,7 @@ namespace torrelio
                 popup.DialogResult = DialogResult.OK;
             };
             list.DoubleClick += choose;
-            list.KeyDown += (s, a) => { if (a.KeyCode == Keys.Enter) choose(s, a); };
+            list.KeyDown += delegate(object s, KeyEventArgs a) { if (a.KeyCode == Keys.Enter) choose(s, a); };
             popup.Controls.Add(list);
             popup.ShowDialog(FindForm());
             popup.Dispose();

@@ -5,6 +5,9 @@ namespace torrelio
     /// </summary>
     public class CodeSearchForm : ViewListForm
     {
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public CodeSearchForm(string codeField, string nameField, string title)
         {
             Name = GetType().Name;

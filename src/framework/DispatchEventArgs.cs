@@ -9,6 +9,9 @@ namespace torrelio
     {
         public string[] paramAry;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public DispatchEventArgs(string[] paramAry)
         {
             this.paramAry = paramAry;

@@ -21,6 +21,9 @@ namespace torrelio
         protected BaseGrid grdList;
         protected BaseLabel lbl_listCount;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public ViewListForm()
         {
             ClientSize = new Size(1184, 665);
@@ -28,12 +31,12 @@ namespace torrelio
             pnlfooter.Name = "pnlfooter";
             pnlfooter.Dock = DockStyle.Bottom;
             pnlfooter.Height = 32;
-            btnF01 = createButton("btnF01", "F1:選択", 8, (s, e) => callLogic(l => l.select()));
-            btnF05 = createButton("btnF05", "F5:検索", 336, (s, e) => callLogic(l => l.search(true)));
-            btnF06 = createButton("btnF06", "F6:クリア", 440, (s, e) => callLogic(l => l.clear()));
-            btnF09 = createButton("btnF09", "F9:参照", 768, (s, e) => callLogic(l => l.view(false)));
-            btnF10 = createButton("btnF10", "F10:修正", 872, (s, e) => callLogic(l => l.view(true)));
-            btnF12 = createButton("btnF12", "F12:閉じる", 1072, (s, e) => Close());
+            btnF01 = createButton("btnF01", "F1:選択", 8);
+            btnF05 = createButton("btnF05", "F5:検索", 336);
+            btnF06 = createButton("btnF06", "F6:クリア", 440);
+            btnF09 = createButton("btnF09", "F9:参照", 768);
+            btnF10 = createButton("btnF10", "F10:修正", 872);
+            btnF12 = createButton("btnF12", "F12:閉じる", 1072);
 
             splitContainer1 = new SplitContainer();
             splitContainer1.Name = "splitContainer1";
@@ -52,7 +55,7 @@ namespace torrelio
             grdList = new BaseGrid();
             grdList.Name = "grdList";
             grdList.Dock = DockStyle.Fill;
-            grdList.CellDoubleClick += (s, e) => { if (e.RowIndex >= 0) (SelectMode ? btnF01 : btnF09).PerformClick(); };
+            grdList.CellDoubleClick += new DataGridViewCellEventHandler(grdList_CellDoubleClick);
             splitContainer2.Panel1.Controls.Add(grdList);
             lbl_listCount = new BaseLabel();
             lbl_listCount.Name = "lbl_listCount";
@@ -65,7 +68,7 @@ namespace torrelio
             Controls.Add(pnlfooter);
         }
 
-        private BaseButton createButton(string name, string text, int x, EventHandler click)
+        private BaseButton createButton(string name, string text, int x)
         {
             BaseButton b = new BaseButton();
             b.Name = name;
@@ -73,16 +76,29 @@ namespace torrelio
             b.Location = new Point(x, 0);
             b.Size = new Size(100, 30);
             b.TabStop = false;
-            b.Click += click;
+            b.Click += new EventHandler(btnFunction_Click);
             pnlfooter.Controls.Add(b);
             return b;
         }
 
-        private void callLogic(Action<ViewListLogic> action)
+        /// <summary>
+        /// ファンクションキーのボタンに応じてロジックを呼びます（F12 は閉じる）。
+        /// </summary>
+        private void btnFunction_Click(object sender, EventArgs e)
         {
+            string name = ((Control)sender).Name;
+            if ("btnF12".Equals(name))
+            {
+                Close();
+                return;
+            }
             try
             {
-                action((ViewListLogic)logic);
+                ViewListLogic l = (ViewListLogic)logic;
+                if ("btnF01".Equals(name)) l.select();
+                else if ("btnF05".Equals(name)) l.search(true);
+                else if ("btnF06".Equals(name)) l.clear();
+                else l.view("btnF10".Equals(name));
             }
             catch (Exception ex)
             {
@@ -90,10 +106,22 @@ namespace torrelio
             }
         }
 
+        private void grdList_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (e.RowIndex >= 0) (SelectMode ? btnF01 : btnF09).PerformClick();
+        }
+
         protected override void OnLoad(EventArgs e)
         {
             base.OnLoad(e);
-            callLogic(l => l.init());
+            try
+            {
+                ((ViewListLogic)logic).init();
+            }
+            catch (Exception ex)
+            {
+                parseError(ex);
+            }
         }
 
         protected override void OnKeyDown(KeyEventArgs e)
@@ -105,7 +133,14 @@ namespace torrelio
                 while (c is ContainerControl && ((ContainerControl)c).ActiveControl != null) c = ((ContainerControl)c).ActiveControl;
                 if (c is TextBox || c is ComboBox)
                 {
-                    callLogic(x => e.SuppressKeyPress = e.Handled = x.enterKey(c.Name));
+                    try
+                    {
+                        e.SuppressKeyPress = e.Handled = ((ViewListLogic)logic).enterKey(c.Name);
+                    }
+                    catch (Exception ex)
+                    {
+                        parseError(ex);
+                    }
                 }
             }
         }

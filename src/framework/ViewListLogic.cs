@@ -20,6 +20,9 @@ namespace torrelio
         /// <summary>一覧の読込中</summary>
         private bool loading = false;
 
+        /// <summary>
+        /// コンストラクタ
+        /// </summary>
         public ViewListLogic(BaseSearchForm _thisForm) : base(_thisForm)
         {
             thisForm = _thisForm;
@@ -75,8 +78,8 @@ namespace torrelio
                 col.SortMode = DataGridViewColumnSortMode.NotSortable;
                 grid.Columns.Add(col);
             }
-            grid.CellContentClick += (s, e) => gridEvent(e.RowIndex, e.ColumnIndex, "click");
-            grid.CellValueChanged += (s, e) => gridEvent(e.RowIndex, e.ColumnIndex, "edit");
+            grid.CellContentClick += new DataGridViewCellEventHandler(grid_CellContentClick);
+            grid.CellValueChanged += new DataGridViewCellEventHandler(grid_CellValueChanged);
 
             resetFields(thisForm);
             setFieldVisible("btnF01", thisForm.SelectMode);
@@ -86,6 +89,16 @@ namespace torrelio
             }
             initCustom();
             if (autoInitSearch() || presetValues != null) search(false);
+        }
+
+        private void grid_CellContentClick(object sender, DataGridViewCellEventArgs e)
+        {
+            gridEvent(e.RowIndex, e.ColumnIndex, "click");
+        }
+
+        private void grid_CellValueChanged(object sender, DataGridViewCellEventArgs e)
+        {
+            gridEvent(e.RowIndex, e.ColumnIndex, "edit");
         }
 
         /// <summary>
