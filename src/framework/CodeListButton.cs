@@ -34,7 +34,6 @@ namespace torrelio
                 if (list.SelectedIndex < 0) return;
                 string[] row = (string[])rows[list.SelectedIndex];
                 LinkObject.Value = row[0];
-                if (LinkObject.NameObject != null) LinkObject.NameObject.Text = row[1];
                 popup.DialogResult = DialogResult.OK;
             };
             list.DoubleClick += choose;
