@@ -208,7 +208,7 @@ namespace torrelio
         /// <summary>
         /// LIKE で文字どおりに一致させるため、\ % _ をエスケープします。
         /// </summary>
-        public string sqlString(string s)
+        public static string sqlString(string s)
         {
             return s.Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_");
         }

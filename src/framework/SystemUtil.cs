@@ -27,14 +27,14 @@ namespace torrelio
 
         /// <summary>
         /// 空白で区切った語ごとに AND expr LIKE '%'||fnc_translate_case('語')||'%' をつなげて返します。
-        /// 語の \ % _ は sqlString と同じくエスケープし、文字どおりに一致させます。
+        /// 語の \ % _ は sqlString でエスケープし、文字どおりに一致させます。
         /// </summary>
         public static string getMultiCondSql(string text, string expr)
         {
             StringBuilder sql = new StringBuilder();
             foreach (string word in text.Split(new char[] { ' ', '　' }, System.StringSplitOptions.RemoveEmptyEntries))
             {
-                sql.Append(" AND " + expr + " LIKE '%'||fnc_translate_case('" + word.Replace("\\", "\\\\").Replace("%", "\\%").Replace("_", "\\_").Replace("'", "''") + "')||'%'");
+                sql.Append(" AND " + expr + " LIKE '%'||fnc_translate_case('" + BaseLogic.sqlString(word).Replace("'", "''") + "')||'%'");
             }
             return sql.ToString();
         }
