@@ -45,6 +45,28 @@ namespace torrelio.Tests
                 Db.exec("UPDATE t_uri_meisai SET kingaku = 1");
                 g.Rows[0].Cells["upd_tanka"].Value = "123.5";
                 Assert.Equal("1.00", line("kingaku"));
+
+                // a price still being typed is saved by a function key as by Enter, then the key acts
+                g.Focus();
+                g.CurrentCell = g.Rows[0].Cells["upd_tanka"];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "777";
+                Db.exec("UPDATE t_uri_meisai SET hin_nm = 'ナット'");
+                Ui.key(form, Keys.F5);
+                Assert.Equal("777.00", line("tanka"));
+                Assert.Equal("2331.00", line("kingaku"));
+                Assert.Equal("ナット", DbUtil.getDbString(grid(form).Rows[0].Cells["hin_nm"].Value));
+
+                // a value the cell refuses stays in the cell as with Enter, and the key does nothing
+                g = grid(form);
+                g.CurrentCell = g.Rows[0].Cells["upd_tanka"];
+                g.BeginEdit(true);
+                g.EditingControl.Text = "abc";
+                Db.exec("UPDATE t_uri_meisai SET hin_nm = 'ワッシャー'");
+                Ui.key(form, Keys.F5);
+                Assert.True(g.IsCurrentCellInEditMode);
+                Assert.Equal("777.00", line("tanka"));
+                Assert.Equal("ナット", DbUtil.getDbString(g.Rows[0].Cells["hin_nm"].Value));
             });
         }
 

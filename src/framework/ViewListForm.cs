@@ -124,6 +124,14 @@ namespace torrelio
             }
         }
 
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            // ファンクションキーは、編集中のセルを確定して（Enter と同じく保存して）からボタンを押す。
+            // 確定できない値（単価の abc など）は Enter と同じく編集中のまま残し、キーは何もしない
+            if (keyData >= Keys.F1 && keyData <= Keys.F12 && !grdList.EndEdit()) return true;
+            return base.ProcessCmdKey(ref msg, keyData);
+        }
+
         protected override void OnKeyDown(KeyEventArgs e)
         {
             base.OnKeyDown(e);
