@@ -55,10 +55,9 @@ namespace torrelio.Tests
                 Ui.key(form, Keys.F5);
                 Assert.Equal("777.00", line("tanka"));
                 Assert.Equal("2331.00", line("kingaku"));
-                Assert.Equal("ナット", DbUtil.getDbString(grid(form).Rows[0].Cells["hin_nm"].Value));
+                Assert.Equal("ナット", DbUtil.getDbString(g.Rows[0].Cells["hin_nm"].Value));
 
                 // a value the cell refuses stays in the cell as with Enter, and the key does nothing
-                g = grid(form);
                 g.CurrentCell = g.Rows[0].Cells["upd_tanka"];
                 g.BeginEdit(true);
                 g.EditingControl.Text = "abc";
