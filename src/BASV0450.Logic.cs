@@ -1510,9 +1510,9 @@ namespace torrelio
                 outputCsvScript(csvFilename, "load_grdList", hcol, true, head, true);
 
             }
-            catch
+            catch (Exception e)
             {
-
+                throw e;
             }
         }
 

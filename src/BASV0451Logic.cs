@@ -625,8 +625,9 @@ namespace torrelio
                 // csvファイル出力
                 outputCsvScript(sOutputCsvPath, "load_grdList", new List<string>(columnAry), true, csvStr, true);
             }
-            catch
+            catch (Exception e)
             {
+                throw e;
             }
         }
     }

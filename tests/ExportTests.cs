@@ -125,6 +125,13 @@ namespace torrelio.Tests
                     Assert.Contains("\"ナット, 大\"", lines[2]);
                     File.Delete(path);
 
+                    // a file that cannot be written is reported on the screen
+                    string badPath = Path.Combine(Path.GetTempPath(), new string('x', 300) + ".csv");
+                    Ui.messages.Clear();
+                    Ui.saveAs(badPath);
+                    Ui.press(form, "btnF02");
+                    Assert.Equal(new List<string> { form.Text }, Ui.messages);
+
                     form.logic.setFieldString("den_no", "9999");
                     Ui.press(form, "btnF05");
                     Ui.messages.Clear();
