@@ -1464,6 +1464,7 @@ namespace torrelio
                 }
                 if (workbook != null)
                 {
+                    workbook.Dispose();
                     workbook = null;
                 }
             }

@@ -536,6 +536,7 @@ namespace torrelio
                 }
                 if (workBook != null)
                 {
+                    workBook.Dispose();
                     workBook = null;
                 }
             }
