@@ -1492,9 +1492,8 @@ namespace torrelio
                     return;
                 }
                 System.DateTime now = System.DateTime.Now;
-                // "hh" is the 12-hour clock, so a morning and an evening export can produce the
-                // same name part.
-                String datstr = now.ToString("yyyyMMddhhmmss");
+                // "HH" is the 24-hour clock, so names of exports on one day differ and sort by time.
+                String datstr = now.ToString("yyyyMMddHHmmss");
                 String csvFilename = FileUtil.getCsvFilename("", "売上明細" + datstr);
                 string[] cols = {"den_no","syori_ymd","tan_cd","bu_cd","bu_nm","tok_cd","tok_nm","tok_tan","t_cat_cd","t_cat_nm","h_zeinuki_gaku",
 				"zei_gaku","zeikomi_gaku","h_kazei_gaku","soto_gaku","h_uchi_gaku","h_genka_gaku","jucyu_no",
