@@ -85,7 +85,7 @@ namespace torrelio
 
             // Each system setting counts as on only when its code name is exactly "1". Any other
             // value, including empty, means off.
-            bool isValid = "1".Equals(CodeUtil.getName("99", "uri-eig")); ;
+            bool uriEig = "1".Equals(CodeUtil.getName("99", "uri-eig")); ;
             bool uriDenkbn = "1".Equals(CodeUtil.getName("99", "uri-denkbn")); ;
             bool view_prc_sts = "1".Equals(CodeUtil.getName("99", "prc-v0450")); ;
 
@@ -152,8 +152,8 @@ namespace torrelio
 
 
 
-            setGroupVisible("eig", isValid);
-            if (isValid)
+            setGroupVisible("eig", uriEig);
+            if (uriEig)
             {
                 //ログインユーザに紐づく営業所を表示（スーパーユーザであれば、表示しない）
                 setFieldString("eig_cd", getSessionString("login_eig_cd"));
@@ -1580,16 +1580,16 @@ namespace torrelio
         private void updateTanka()
         {
             String newValStr = getListFieldString("grdList", "upd_tanka");
-            decimal newTanka = new decimal(0);
+            decimal oldTanka = new decimal(0);
             decimal updTanka = new decimal(0);
 
-            decimal.TryParse(getListFieldString("grdList", "tanka"), out newTanka);
+            decimal.TryParse(getListFieldString("grdList", "tanka"), out oldTanka);
             decimal.TryParse(newValStr, out updTanka);
 
 
             // If the edited unit price equals the current one, nothing is written. A value that
             // fails to parse becomes 0, so clearing a price that is already 0 is also skipped.
-            if (newTanka == updTanka) return;
+            if (oldTanka == updTanka) return;
 
             // A missing session id means the session has expired. It is recreated before the
             // update script reads the session values.

@@ -289,7 +289,7 @@ namespace torrelio
             double dWork;
 
             Hashtable rowStr;
-            bool isLoopFirstWasted;
+            bool hasData;
 
             try
             {
@@ -308,8 +308,8 @@ namespace torrelio
 
                 // With no rows, the user is told and the method returns false before any file is
                 // saved.
-                isLoopFirstWasted = (list.Count >= 1);
-                if (!isLoopFirstWasted)
+                hasData = (list.Count >= 1);
+                if (!hasData)
                 {
                     // 取得件数が 0 件のとき
                     MessageUtil.showMessage("HMSVCOMN_05");
