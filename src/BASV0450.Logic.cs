@@ -644,7 +644,7 @@ namespace torrelio
             if (hsk3Flg)
             {
                 oList.Columns["hin_nm"].Width -= 70;
-                ((BaseForm)this.thisForm).getControl("hin_nm").Width = 70;
+                this.thisForm.getControl("hin_nm").Width = 70;
 
                 SystemUtil.setFieldTitle(this, "hosoku3_label", "uri-hsk3");
                 SystemUtil.setListFieldTitle(oList, "hosoku3", "uri-hsk3");
@@ -1353,7 +1353,6 @@ namespace torrelio
         private bool doExport(String outputFilename)
         {
 
-            Hashtable item = new Hashtable();
             Boolean ret = false;
             IXLWorkbook workbook = null;
             IXLWorksheet sheet = null;
@@ -1483,7 +1482,6 @@ namespace torrelio
             try
             {
 
-                string fileName = getFieldString("deliv_csv");
                 // The check uses the displayed count label, so an empty list shows the no-data
                 // message and writes no file.
                 if (getFieldString("lbl_listCount").Equals("0"))
@@ -1499,15 +1497,12 @@ namespace torrelio
 				"zei_gaku","zeikomi_gaku","h_kazei_gaku","soto_gaku","h_uchi_gaku","h_genka_gaku","jucyu_no",
 				"nonyu_no","nonyu_nm","nonyu_zip_no","nonyu_addr1","nonyu_addr2","nonyu_addr3","nonyu_addr4","nonyu_tel_no","nonyu_fax_no","nonyu_tan","row_no","hin_cd","hin_nm","dcat_cd","dcat_nm",
 				"cat_cd","cat_nm","brand_cd","brand_nm","suryo","tanka","kingaku","genka_gaku","kazei_gaku","zeinuki_gaku","uchi_gaku"};
-                string[] hcol = new string[0];
-                string head = "";
-                hcol = cols;
                 // The headers must stay in the same order and count as cols. Each header labels
                 // the column at the same position.
-                head = "伝票№,売上日,担当者コード,部署コード,部署名,得意先コード,得意先名,得意先担当者,得意先分類コード,得意先分類名,税抜金額,消費税額,税込金額,課税対象額,外税金額,内税金額,原価金額,受注№,納入先番号,納入先名,納入先郵便番号,納入先住所1,納入先住所2,納入先住所3,納入先住所4,納入先電話番号,納入先FAX番号,納入先担当者,行番号,品番,品名,大分類コード,大分類名,分類コード,分類名,ブランドコード,ブランド名,売上数量,売上単価,売上金額,原価金額,課税対象額,税抜金額,内税金額";
+                string head = "伝票№,売上日,担当者コード,部署コード,部署名,得意先コード,得意先名,得意先担当者,得意先分類コード,得意先分類名,税抜金額,消費税額,税込金額,課税対象額,外税金額,内税金額,原価金額,受注№,納入先番号,納入先名,納入先郵便番号,納入先住所1,納入先住所2,納入先住所3,納入先住所4,納入先電話番号,納入先FAX番号,納入先担当者,行番号,品番,品名,大分類コード,大分類名,分類コード,分類名,ブランドコード,ブランド名,売上数量,売上単価,売上金額,原価金額,課税対象額,税抜金額,内税金額";
 
                 //CSVファイル作成
-                outputCsvScript(csvFilename, "load_grdList", hcol, true, head, true);
+                outputCsvScript(csvFilename, "load_grdList", cols, true, head, true);
 
             }
             catch (Exception e)
@@ -1568,7 +1563,6 @@ namespace torrelio
         public void settingUpdTankaMode()
         {
             bool updMode = "1".Equals(getFieldString("chk_upd_tanka"));
-            BaseGrid oList = (BaseGrid)thisForm.getControl("grdList");
 
 
             setListColVisible("grdList", new string[] { "tanka" }, !updMode, false);

@@ -134,7 +134,7 @@ namespace torrelio
         /// </summary>
         public void settingList()
         {
-            BaseGrid grd = (BaseGrid)((BaseForm)this.thisForm).getControl("grdList");
+            BaseGrid grd = (BaseGrid)this.thisForm.getControl("grdList");
             if (grd == null)
             {
                 return;
@@ -278,7 +278,6 @@ namespace torrelio
         /// </summary>
         private bool doExport(string outputFilename)
         {
-            Hashtable dataAry = new Hashtable();
             bool bRet = false;
             XLWorkbook workBook = null;
             IXLWorksheet sampleSheet = null;
@@ -288,7 +287,6 @@ namespace torrelio
             double dSumGaku;
             double dWork;
 
-            Hashtable rowStr;
             bool hasData;
 
             try
@@ -413,84 +411,82 @@ namespace torrelio
                 // The cells written here must match the header columns 1-12 of row 2 one for one.
                 foreach (Hashtable row in list)
                 {
-                    rowStr = row;
-
                     //納入日
                     this.setCellString(sampleSheet
                                      , rowIndex
                                      , 1
-                                     , DbUtil.getDbStringNoTrim(rowStr["syori_ymd"].ToString())
+                                     , DbUtil.getDbStringNoTrim(row["syori_ymd"].ToString())
                                      );
                     //納品書No
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 2
-                                     , DbUtil.getDbStringNoTrim(rowStr["den_no"])
+                                     , DbUtil.getDbStringNoTrim(row["den_no"])
                                      , false
                                      );
                     //受注No
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 3
-                                     , DbUtil.getDbStringNoTrim(rowStr["jucyu_no"])
+                                     , DbUtil.getDbStringNoTrim(row["jucyu_no"])
                                      , false
                                      );
                     //得意先名
                     this.setCellString(sampleSheet
                                      , rowIndex
                                      , 4
-                                     , DbUtil.getDbStringNoTrim(rowStr["tok_nm"])
+                                     , DbUtil.getDbStringNoTrim(row["tok_nm"])
                                      );
                     //相手先発注No
                     this.setCellString(sampleSheet
                                      , rowIndex
                                      , 5
-                                     , DbUtil.getDbStringNoTrim(rowStr["tok_hacyu_no"])
+                                     , DbUtil.getDbStringNoTrim(row["tok_hacyu_no"])
                                      );
                     //品名
                     this.setCellString(sampleSheet
                                      , rowIndex
                                      , 6
-                                     , DbUtil.getDbStringNoTrim(rowStr["hin_nm"])
+                                     , DbUtil.getDbStringNoTrim(row["hin_nm"])
                                      );
                     //単価
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 7
-                                     , DbUtil.getDbStringNoTrim(rowStr["tanka"])
+                                     , DbUtil.getDbStringNoTrim(row["tanka"])
                                      , true
                                      );
                     //数量
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 8
-                                     , DbUtil.getDbStringNoTrim(rowStr["suryo"])
+                                     , DbUtil.getDbStringNoTrim(row["suryo"])
                                      );
                     //小計
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 9
-                                     , DbUtil.getDbStringNoTrim(rowStr["kingaku"])
+                                     , DbUtil.getDbStringNoTrim(row["kingaku"])
                                      , true
                                      );
                     //納期
                     this.setCellString(sampleSheet
                                      , rowIndex
                                      , 10
-                                     , DbUtil.getDbStringNoTrim(rowStr["nonyu_ymd"])
+                                     , DbUtil.getDbStringNoTrim(row["nonyu_ymd"])
                                      );
                     //原価
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 11
-                                     , DbUtil.getDbStringNoTrim(rowStr["genka_gaku"])
+                                     , DbUtil.getDbStringNoTrim(row["genka_gaku"])
                                      , true
                                      );
                     //回収
                     this.setCellValue(sampleSheet
                                      , rowIndex
                                      , 12
-                                     , DbUtil.getDbStringNoTrim(rowStr["keshi_flg"])
+                                     , DbUtil.getDbStringNoTrim(row["keshi_flg"])
                                      , false
                                      );
                     // After the last row this points one row below the details, which is where the
@@ -498,7 +494,7 @@ namespace torrelio
                     rowIndex++;
 
                     //小計を積算
-                    double.TryParse(DbUtil.getDbStringNoTrim(rowStr["kingaku"]), out dWork);
+                    double.TryParse(DbUtil.getDbStringNoTrim(row["kingaku"]), out dWork);
                     // TryParse leaves dWork at 0 when kingaku is blank or not a number, so such
                     // rows add nothing to the total.
                     dSumGaku += dWork;
@@ -551,9 +547,6 @@ namespace torrelio
         {
             try
             {
-                //納品CSV
-                String fieldCsvPath = this.getFieldString("deliv_csv");
-                
                 // 取得件数が 0 件のとき
                 if (this.getFieldString("lbl_listCount").Equals("0")) {
                     // This check reads the count label from the last search instead of querying
