@@ -85,9 +85,9 @@ namespace torrelio
 
             // Each system setting counts as on only when its code name is exactly "1". Any other
             // value, including empty, means off.
-            bool uriEig = "1".Equals(CodeUtil.getName("99", "uri-eig")); ;
-            bool uriDenkbn = "1".Equals(CodeUtil.getName("99", "uri-denkbn")); ;
-            bool view_prc_sts = "1".Equals(CodeUtil.getName("99", "prc-v0450")); ;
+            bool uriEig = "1".Equals(CodeUtil.getName("99", "uri-eig"));
+            bool uriDenkbn = "1".Equals(CodeUtil.getName("99", "uri-denkbn"));
+            bool view_prc_sts = "1".Equals(CodeUtil.getName("99", "prc-v0450"));
 
             //出荷始末
             this.uriSyuko = "1".Equals(CodeUtil.getName("99", "uri-syuko"));
@@ -750,7 +750,7 @@ namespace torrelio
                     switch (suryoDecSize)
                     {
                         case 2:
-                            t.TextKind = ControlUtil.TextKinds.QuantityLimbs4_2; ;
+                            t.TextKind = ControlUtil.TextKinds.QuantityLimbs4_2;
                             break;
                     }
                 }
@@ -943,7 +943,7 @@ namespace torrelio
                     switch (kingakuDecSize)
                     {
                         case 2:
-                            t.TextKind = ControlUtil.TextKinds.QuantityLimbs4_2; ;
+                            t.TextKind = ControlUtil.TextKinds.QuantityLimbs4_2;
                             break;
                     }
                 }
@@ -1191,10 +1191,9 @@ namespace torrelio
             }
             // Only visible columns are collected, so graying a row never touches hidden cells.
             string[] colArr = (string[])arr.ToArray(typeof(string));
-            Color grayColor = GlobalInf.getSystemColor("gray"); ;
-            Color col1Color = GlobalInf.getSystemColor("cyan"); ;
-            Color col2Color = GlobalInf.getSystemColor("yellow"); ;
-            Color col9Color = GlobalInf.getSystemColor("pink"); ;
+            Color grayColor = GlobalInf.getSystemColor("gray");
+            Color yellowColor = GlobalInf.getSystemColor("yellow");
+            Color pinkColor = GlobalInf.getSystemColor("pink");
 
             bool zai = "1".Equals(getFieldString("rdo_syuko1"));
             bool syuko = "1".Equals(getFieldString("rdo_syuko2"));
@@ -1220,7 +1219,7 @@ namespace torrelio
                     }
                     // The button cell is gray when the flag is "1" and pink when it is not, so the
                     // button shows the current state.
-                    setBackColorButton(oList, row, "zaiko_flg", "zaiko_btn", grayColor, col9Color);
+                    setBackColorButton(oList, row, "zaiko_flg", "zaiko_btn", grayColor, pinkColor);
                 }
                 else if (syuko)
                 {
@@ -1232,7 +1231,7 @@ namespace torrelio
                             oList.setBackColor(row, colId, grayColor);
                         }
                     }
-                    setBackColorButton(oList, row, "syuko_flg", "syuko_btn", grayColor, col9Color);
+                    setBackColorButton(oList, row, "syuko_flg", "syuko_btn", grayColor, pinkColor);
                 }
                 else
                 {
@@ -1248,7 +1247,7 @@ namespace torrelio
                     }
                     if (updTankaMode)
                     {
-                        oList.setBackColor(row, "upd_tanka", col2Color);
+                        oList.setBackColor(row, "upd_tanka", yellowColor);
                     }
                 }
             }
